@@ -1,5 +1,5 @@
 using Episerver.Marketing.Common.Exceptions;
-using Episerver.Marketing.Connector.ExactTarget.ExactTargetClient;
+using ExactTarget.ExactTargetClient;
 using Episerver.Marketing.Connector.ExactTarget.Services;
 using Episerver.Marketing.Connector.ExactTarget.Services.Adapters;
 using Episerver.Marketing.Connector.Framework;
@@ -9,7 +9,7 @@ using Episerver.Marketing.Connector.Internal;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Attribute = Episerver.Marketing.Connector.ExactTarget.ExactTargetClient.Attribute;
+using Attribute = ExactTarget.ExactTargetClient.Attribute;
 
 namespace Episerver.Marketing.Connector.ExactTarget
 {
@@ -236,6 +236,18 @@ namespace Episerver.Marketing.Connector.ExactTarget
 
 			// Folders are sorted by name. Their ids are kept as strings.
 			return retVal.OrderBy(r => r.Value).ToList();
+		}
+
+		/// <summary>
+		/// Checks the user name, password and instance of the given credentials with the service;
+		/// its exception passes to the caller when they fail.
+		/// </summary>
+		public void TestCredentials(ConnectorCredentials credentials)
+		{
+			new EPiServer.MarketingAutomation.Connectors.ExactTarget.ExactTargetService().GetSystemStatus(
+				credentials.CredentialFields["UserName"]?.ToString(),
+				credentials.CredentialFields["Password"]?.ToString(),
+				credentials.CredentialFields["Instance"]?.ToString());
 		}
 
 		/// <summary>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Episerver.Marketing.Connector.ExactTarget.ExactTargetClient {
+namespace ExactTarget.ExactTargetClient {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,6 +1,5 @@
 using EPiServer.Framework.Localization;
 using EPiServer.Logging;
-using EPiServer.MarketingAutomation.Connectors.Contracts.Models;
 using EPiServer.MarketingAutomation.Connectors.ExactTarget;
 using EPiServer.MarketingAutomation.Connectors.Interfaces;
 using EPiServer.MarketingAutomationIntegration.Core;

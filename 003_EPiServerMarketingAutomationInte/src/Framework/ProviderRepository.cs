@@ -3,6 +3,7 @@ using EPiServer.Data;
 using EPiServer.Data.Dynamic;
 using EPiServer.MarketingAutomationIntegration.Core;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.DataClasses;
+using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.Interfaces;
 using EPiServer.ServiceLocation;
 using System.Diagnostics.CodeAnalysis;
 

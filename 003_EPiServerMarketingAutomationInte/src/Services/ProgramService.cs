@@ -1,4 +1,3 @@
-using EPiServer.MarketingAutomationIntegration.Core.Enums;
 using EPiServer.MarketingAutomationIntegration.Domain;
 using EPiServer.MarketingAutomationIntegration.Services;
 using EPiServer.ServiceLocation;

@@ -633,7 +633,8 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
 
             };
 
-            EndpointAddress endpoint = new EndpointAddress(GetEndPointUrl(Instance));
+            // The ExactTargetServiceUrl app setting, when present, replaces the instance's URL.
+            EndpointAddress endpoint = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["ExactTargetServiceUrl"] ?? GetEndPointUrl(Instance));
 
             _client = new SoapClient(binding, endpoint);
             // The client is returned even when ClientCredentials is null, in which case it carries
