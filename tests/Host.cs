@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Reflection;
 using System.IO;
 using System.Linq;
 using System.Web;
@@ -14,6 +16,18 @@ using ExactTarget.ExactTargetClient;
 static class Host
 {
     public const string UserName = "api.user", Password = "Sandbox-Pass-1", Instance = "s7";
+
+    static Host()
+    {
+        // Under Mono the first request context makes System.Web take over the configuration system: it is given
+        // an application path to read, and the tests keep reading their own App.config.
+        var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+        var own = configSystem.GetValue(null);
+        AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+        AppDomain.CurrentDomain.SetData(".appVPath", "/");
+        new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+        configSystem.SetValue(null, own);
+    }
 
     private static readonly Lazy<InitializationEngine> engine = new Lazy<InitializationEngine>(() =>
     {
