@@ -1,7 +1,9 @@
 #!/usr/bin/env bash
 # The README's commands.
-#   ./backend.sh test    installs what is missing, builds, starts the SOAP stand-in, runs the tests under Mono,
-#                        stops the stand-in and ends with "N passed, N failed".
+#   ./backend.sh start   installs what is missing, builds, starts the SOAP stand-in and the example site
+#                        (nginx + fastcgi-mono-server4) and prints the admin URL; PORT=n picks the site's port.
+#   ./backend.sh stop    stops them.
+#   ./backend.sh test    the same start, then the tests under Mono, then the stop; ends with "N passed, N failed".
 set -euo pipefail
 cd "$(dirname "$0")"
 RUN="$PWD/.run"
@@ -49,19 +51,86 @@ start_soap() {
   echo "the SOAP stand-in did not start" >&2; cat "$RUN/soapapi.log" >&2; return 1
 }
 
-stop_soap() {
-  [ -f "$RUN/soapapi.pid" ] && kill "$(cat "$RUN/soapapi.pid")" 2>/dev/null || true
-  rm -f "$RUN/soapapi.pid"
+# The example site: the host's files, the product's views in their module folders, the product in bin.
+site() {
+  local site="$RUN/site"
+  rm -rf "$site"
+  dotnet build example/Example.csproj -c $CONFIG -nologo -v q -o "$site/bin"
+  cp -r example/Global.asax example/cms.ashx example/Admin "$site/"
+  sed "s#https://localhost:[0-9]*/#https://localhost:$SOAP_PORT/#" example/web.config >"$site/web.config"
+  mkdir -p "$site/EPiServer/Episerver.Marketing.Connector.ExactTarget" "$site/EPiServer/MarketingAutomationIntegration.ExactTarget"
+  cp -r 001*/src/Views "$site/EPiServer/Episerver.Marketing.Connector.ExactTarget/"
+  cp -r 003*/src/Views "$site/EPiServer/MarketingAutomationIntegration.ExactTarget/"
+  find "$site/EPiServer" -name '*.cs' -delete
 }
 
-run_tests() {
+start_site() {
+  local fastcgi_port
+  fastcgi_port=$(free_port)
+  SITE_PORT=${PORT:-$(free_port)}
+  fastcgi-mono-server4 /applications=/:"$RUN/site" /socket=tcp:127.0.0.1:$fastcgi_port >"$RUN/fastcgi.log" 2>&1 &
+  echo $! >"$RUN/fastcgi.pid"
+  mkdir -p "$RUN/nginx"
+  chmod 777 "$RUN/nginx"
+  cat >"$RUN/nginx.conf" <<NGINX
+worker_processes 1;
+pid $RUN/nginx.pid;
+error_log $RUN/nginx/error.log;
+events {}
+http {
+  access_log off;
+  client_body_temp_path $RUN/nginx/body;
+  fastcgi_temp_path $RUN/nginx/fastcgi;
+  proxy_temp_path $RUN/nginx/proxy;
+  uwsgi_temp_path $RUN/nginx/uwsgi;
+  scgi_temp_path $RUN/nginx/scgi;
+  server {
+    listen 127.0.0.1:$SITE_PORT;
+    root $RUN/site;
+    location / {
+      include /etc/nginx/fastcgi_params;
+      fastcgi_param PATH_INFO "";
+      fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+      fastcgi_pass 127.0.0.1:$fastcgi_port;
+      fastcgi_read_timeout 300s;
+    }
+  }
+}
+NGINX
+  nginx -c "$RUN/nginx.conf"
+  SITE_URL="http://127.0.0.1:$SITE_PORT"
+  # The first request compiles the pages.
+  for _ in $(seq 1 120); do
+    [ "$(curl -s -o /dev/null -w '%{http_code}' "$SITE_URL/Admin/Default.aspx")" = 200 ] && return 0
+    sleep 1
+  done
+  echo "the example site did not start" >&2; cat "$RUN/fastcgi.log" >&2; return 1
+}
+
+start() {
   install
   build
   certificate
-  trap stop_soap EXIT
+  stop
   start_soap
+  site
+  start_site
+  echo "$SITE_URL" >"$RUN/site.url"
+}
+
+stop() {
+  for name in soapapi fastcgi; do
+    [ -f "$RUN/$name.pid" ] && kill "$(cat "$RUN/$name.pid")" 2>/dev/null || true
+    rm -f "$RUN/$name.pid"
+  done
+  [ -f "$RUN/nginx.pid" ] && nginx -c "$RUN/nginx.conf" -s stop 2>/dev/null || true
+}
+
+run_tests() {
+  trap stop EXIT
+  start
   local out=tests/bin/$CONFIG/net48
-  sed -i "s#https://localhost:[0-9]*/#https://localhost:$SOAP_PORT/#" "$out/BackEnd.Tests.dll.config"
+  sed -i "s#https://localhost:[0-9]*/#https://localhost:$SOAP_PORT/#; s#http://127.0.0.1:[0-9]*#$SITE_URL#" "$out/BackEnd.Tests.dll.config"
   local packages
   packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
   local status=0
@@ -78,6 +147,12 @@ PY
 }
 
 case "${1:-}" in
+  start)
+    start
+    echo "SOAP stand-in: https://localhost:$SOAP_PORT/Service.asmx (account api.user / Sandbox-Pass-1)"
+    echo "Admin: $SITE_URL/Admin/Default.aspx"
+    echo "Stop with: $0 stop" ;;
+  stop) stop ;;
   test) run_tests ;;
-  *) echo "usage: $0 test" >&2; exit 2 ;;
+  *) echo "usage: $0 start|stop|test" >&2; exit 2 ;;
 esac

@@ -346,7 +346,6 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
                 {
                     dDESection.Visible = true;
                     DataBindDataExtensionFolders();
-                    pFolderIdSavedMessage.Visible = false;
 
                     //set folder chosen.
                     string deFolderId = currentCredentials.CredentialFields.ContainsKey("DataExtensionFolderId") ? currentCredentials.CredentialFields["DataExtensionFolderId"].ToString() : "";

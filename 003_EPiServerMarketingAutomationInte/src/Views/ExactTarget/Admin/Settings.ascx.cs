@@ -53,9 +53,9 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Views.ExactTarget
                 }
                 uxDEFolderIdSave.Enabled = true;
                 pFolderIdSavedMessage.Visible = false;
-                if (!string.IsNullOrWhiteSpace(ExactTargetSettings.DataExtensionFolderId))
+                if (!this.Page.IsPostBack && !string.IsNullOrWhiteSpace(ExactTargetSettings.DataExtensionFolderId))
                 {
-                    // Runs on every load, so it sets the saved folder again even on a postback. A
+                    // Runs on first load only, so a folder chosen on a postback is the one saved. A
                     // saved value that is no longer in the list makes SelectedValue throw.
                     uxDataExtensionFolders.SelectedValue = ExactTargetSettings.DataExtensionFolderId;
                 }
