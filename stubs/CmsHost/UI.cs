@@ -75,7 +75,10 @@ namespace Episerver.Marketing.Connector.Framework.UI
         protected override void OnInit(EventArgs e)
         {
             var control = SettingsControl = new TControl { ID = "settings" };
-            control.Connector = ServiceLocator.Current.ServiceProvider.GetRequiredService<TConnector>();
+            var connector = ServiceLocator.Current.ServiceProvider.GetRequiredService<TConnector>();
+            var stored = new MarketingConnectorManager().GetConnectorCredentials(connector.Id.ToString(), connector.InstanceId.ToString());
+            if (stored != null) connector.Name = stored.ConnectorName;
+            control.Connector = connector;
             var form = Form;
             while (form.Controls.Count > 0) control.Controls.Add(form.Controls[0]);
             form.Controls.Add(control);
