@@ -12,7 +12,6 @@ namespace EPiServer.Data
         public Guid ExternalId { get; set; } = Guid.NewGuid();
         public override bool Equals(object obj) => obj is Identity other && other.ExternalId == ExternalId;
         public override int GetHashCode() => ExternalId.GetHashCode();
-        public override string ToString() => ExternalId.ToString();
     }
 
     [AttributeUsage(AttributeTargets.Class)]

@@ -2,7 +2,6 @@
 // (registers [ServiceConfiguration] types, calls each provider's Init and makes it the active provider),
 // the settings store behind ProviderBase.SaveSettings, and the helpers providers call.
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -155,13 +154,10 @@ namespace EPiServer.MarketingAutomationIntegration.Services
 
 namespace EPiServer.MarketingAutomationIntegration.Caching
 {
-    /// <summary>A cache that lives as long as the application.</summary>
+    /// <summary>Reads the web application's runtime cache.</summary>
     public class RuntimeCacheHelper
     {
-        private static readonly ConcurrentDictionary<string, object> Items = new ConcurrentDictionary<string, object>();
-        public T Get<T>(string key) where T : class => Items.TryGetValue(key, out var value) ? value as T : null;
-        public void Insert(string key, object value) => Items[key] = value;
-        public void Remove(string key) => Items.TryRemove(key, out _);
+        public T Get<T>(string key) where T : class => System.Web.HttpRuntime.Cache[key] as T;
     }
 }
 
