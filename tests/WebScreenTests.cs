@@ -15,12 +15,11 @@ public class WebScreenTests
     [Fact]
     public void ProviderScreen_SavesTheAccount_ThenTheFolder()
     {
+        // Only this test saves the provider's account in the site.
         var page = Screen.Get(ProviderScreen);
-        if (!page.Shows("pStatusMessage") && Screen.Get("/Admin/Default.aspx").Text("providerReady") == "False")
-        {
-            Assert.Equal("User name", page.Text("lblUserName"));
-            Assert.False(page.Shows("dDESection"));
-        }
+        Assert.Equal("User name", page.Text("lblUserName"));
+        Assert.False(page.Shows("dDESection"));
+        Assert.Equal("False", Screen.Get("/Admin/Default.aspx").Text("providerReady"));
 
         page = page.Post("uxSave", ("uxUserName", Host.UserName), ("uxPassword", Host.Password), ("uxInstance", Host.Instance));
         Assert.Equal("The ExactTarget settings were saved.", page.Text("pStatusMessage"));
