@@ -106,6 +106,9 @@ public class ConnectorTests
         var events = sources[0].SubmissionTargets.Single(t => t.Name == "Events");
         Assert.Equal(email, connector.UpdateEntity(email, events, new Dictionary<string, string> { { "Email Address", email } }));
         Assert.Contains(Host.FindSubscriber(email).Lists, l => l.ID == events.Id);
+
+        // The service answers a field that the account does not define with an error result.
+        Assert.Equal("", connector.CreateEntity(events, new Dictionary<string, string> { { "Email Address", Host.NewEmail() }, { "Nickname", "Bo" } }));
     }
 
     [Fact]

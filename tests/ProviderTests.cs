@@ -66,6 +66,9 @@ public class ProviderTests
         settings.DataExtensionFolderId = "2002";
         provider.SaveSettings(settings);
         Assert.Equal(new[] { "Subscriber", "Extension - Signups" }, Services.ListService.GetDatabaseLists().Select(l => l.Name));
+
+        Connect("2001");
+        Assert.Equal(new[] { "Subscriber", "Extension - Contacts", "Extension - _SystemLog" }, Services.ListService.GetDatabaseLists().Select(l => l.Name));
     }
 
     [Fact]
@@ -89,6 +92,10 @@ public class ProviderTests
 
         Assert.Equal("Ann", Host.FindSubscriber(email).Attribute("First Name"));
         Assert.Equal(email, System.Web.HttpContext.Current.Response.Cookies["_etmai_trk"].Value);
+
+        Host.Request(trackingCookie: email);
+        provider.ProcessXFormData(this, XForm("ExactTarget/Subscriber", email));
+        Assert.True(System.Web.HttpContext.Current.Response.Cookies["_etmai_trk"].Expires > DateTime.Now.AddDays(300));
     }
 
     [Fact]

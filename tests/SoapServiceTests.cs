@@ -33,6 +33,9 @@ public class SoapServiceTests
         fields["City"] = "Bergen";
         Assert.Equal(id, Host.Service().SaveSubscriber(fields));
         Assert.Equal("Bergen", Host.FindSubscriber(email).Attribute("City"));
+
+        var tagged = $"ann+{Guid.NewGuid():N}@mail.example.info";
+        Assert.Equal(Host.Service().SaveSubscriber(new Dictionary<string, string> { { "Email Address", tagged } }), Host.FindSubscriber(tagged).ID.ToString());
     }
 
     [Fact]

@@ -55,6 +55,11 @@ public class WebScreenTests
         Assert.Equal("The data extension folder was saved.", page.Text("pFolderIdSavedMessage"));
         Assert.Equal("2002", page.Selected("uxDataExtensionFolders"));
         Assert.Equal(new[] { "source 0 Subscriber", "source 1 Extension - Signups" }, Screen.Call("/cms.ashx?op=sources").Where(l => l.StartsWith("source")));
+
+        // Saving the account again keeps the chosen folder.
+        page = Screen.Get(ConnectorScreen).Post("uxSave", ("uxConnectorName", "Marketing cloud"));
+        Assert.Equal("The settings were saved.", page.Text("pStatusMessage"));
+        Assert.Equal(new[] { "source 0 Subscriber", "source 1 Extension - Signups" }, Screen.Call("/cms.ashx?op=sources").Where(l => l.StartsWith("source")));
     }
 
     [Fact]

@@ -168,9 +168,9 @@ namespace Episerver.Marketing.Connector.ExactTarget
 			// already present, for example when the same dictionary is submitted twice.
 			entityFields.Add("ListID", submissionTarget.Id.ToString());
 			entityEmail = _exactTargetService.SaveSubscriber(InstanceId, entityFields);
-			// The service's return value is only checked for empty or null. When it is non-empty,
-			// the submitted "Email Address" is returned instead.
-			return string.IsNullOrEmpty(entityEmail) ? entityEmail : entityFields["Email Address"];
+			// As for a subscriber data source, only an "OK" result returns the submitted
+			// "Email Address"; any other result returns an empty string.
+			return string.Equals(entityEmail, "OK", StringComparison.OrdinalIgnoreCase) ? entityFields["Email Address"] : string.Empty;
 		}
 
 		/// <summary>

@@ -42,10 +42,17 @@ namespace Episerver.Marketing.Connector.Framework.UI
             EnableForm(true);
         }
 
-        /// <summary>Takes the name from the form and tells the host that the connector was saved.</summary>
+        /// <summary>Takes the name from the form, keeps it with the stored credentials and tells the host that the connector was saved.</summary>
         protected void SaveClick()
         {
             if (!string.IsNullOrWhiteSpace(uxConnectorName.Text)) Connector.Name = uxConnectorName.Text;
+            var manager = new MarketingConnectorManager();
+            var stored = manager.GetConnectorCredentials(Connector.Id.ToString(), Connector.InstanceId.ToString());
+            if (stored != null)
+            {
+                stored.ConnectorName = Connector.Name;
+                manager.SaveConnectorCredentials(stored);
+            }
             RaiseConnectorSaved();
         }
 

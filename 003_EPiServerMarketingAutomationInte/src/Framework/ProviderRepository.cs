@@ -41,11 +41,11 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
 
         public IProviderSettings GetProviderSettings()
         {
-            // Settings are sorted oldest-first by LastUpdated, so when several rows have an
-            // Instance the earliest saved one wins. Returns null if the store is empty or no row
+            // Settings are sorted newest-first by LastUpdated, so when several rows have an
+            // Instance the latest saved one wins. Returns null if the store is empty or no row
             // has an Instance.
             return DynamicDataStoreFactory.Instance.GetStore(typeof (ExactTargetSettings)).LoadAll<ExactTargetSettings>()
-                .OrderBy(x => x.LastUpdated)
+                .OrderByDescending(x => x.LastUpdated)
                 .Where(x => x.Instance != null)
                 .FirstOrDefault();
         }

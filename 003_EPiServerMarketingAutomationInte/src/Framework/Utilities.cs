@@ -33,9 +33,10 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
                 var cookie = HttpContext.Current.Request.Cookies[cookieName];
                 if (cookie != null)
                 {
-                    // Reusing the request cookie keeps its existing expiry; only new cookies get
-                    // the one-year lifetime.
+                    // A request cookie carries no expiry, so the re-sent cookie gets the same
+                    // one-year lifetime as a new one.
                     cookie.Value = value.ToString();
+                    cookie.Expires = DateTime.Now.AddYears(1);
                     HttpContext.Current.Response.Cookies.Set(cookie);
                 }
                 else

@@ -87,9 +87,12 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
                         currentContext.Items[reqVarETDatabases] = dataExtensionLists;
                     }
                 }
-                // Expects listId to match a known data extension; when there is none,
-                // FirstOrDefault returns null and this line throws.
-                string folderName = dataExtensionLists.Where(db => db.Id == listId).FirstOrDefault().ParentName;
+                // A listId that matches no known data extension gives no fields.
+                string folderName = dataExtensionLists?.Where(db => db.Id == listId).FirstOrDefault()?.ParentName;
+                if (folderName == null)
+                {
+                    return listOfFields;
+                }
                 if (folderName.StartsWith("ExactTarget.DataExtensions."))
                 {
                     // The folder name, without the prefix, is what the manager uses to look up the
@@ -110,7 +113,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
                     }
                 }
                 // Takes the keys only; the values in each pair are dropped.
-                fieldsWithValues.ToList().ForEach(field =>
+                fieldsWithValues?.ToList().ForEach(field =>
                 {
                     listOfFields.Add(field.Key);
                 });

@@ -39,22 +39,23 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
         protected HtmlGenericControl pFolderIdErrorMessage;
 
         /// <summary>
-        /// Data is loaded in PreRender, after the click handlers have run, so currentCredentials is
-        /// still null inside SaveClick and FolderIdSaveClick unless something earlier set it during
-        /// the same request.
+        /// Data is loaded in PreRender, after the click handlers have run, so SaveClick and
+        /// FolderIdSaveClick load the stored credentials themselves.
         /// </summary>
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);
             try
             {
-                // Any exception while loading credentials, binding folders or setting labels is
-                // swallowed here, so the page still renders with whatever was filled in before the
-                // failure.
+                // An exception while loading credentials, binding folders or setting labels is
+                // shown in the error message, and the page renders with whatever was filled in
+                // before the failure.
                 SetData(Connector as ExactTargetConnector);
             }
-            catch
+            catch (Exception ex)
             {
+                pErrorMessage.Visible = true;
+                pErrorMessage.InnerText = ex.Message;
             }
         }
 
@@ -67,6 +68,9 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
         {
             pErrorMessage.Visible = false;
             pStatusMessage.Visible = false;
+            // The stored credentials, when there are any, are updated so that the fields they hold
+            // beside the account, such as the folder, are kept.
+            currentCredentials = currentCredentials ?? new MarketingConnectorManager().GetConnectorCredentials(Connector.Id.ToString(), Connector.InstanceId.ToString());
 
             if (HasValidFields())
             {
@@ -124,6 +128,10 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
                             dDESection.Visible = true;
                             pFolderIdSavedMessage.Visible = false;
                         }
+                        else
+                        {
+                            throw new ApplicationException(LocalizationService.Current.GetString("/episerver/exacttarget/admin/savefailed"));
+                        }
                     }
 
                     pStatusMessage.InnerText = LocalizationService.Current.GetString("/episerver/exacttarget/admin/savesuccessfully");
@@ -154,6 +162,7 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
             pFolderIdErrorMessage.Visible = false;
             pFolderIdSavedMessage.Visible = false;
             pStatusMessage.Visible = false;
+            currentCredentials = currentCredentials ?? new MarketingConnectorManager().GetConnectorCredentials(Connector.Id.ToString(), Connector.InstanceId.ToString());
 
             // The folder save requires the same filled-in fields as the credential save even
             // though only the folder selection is stored.
@@ -172,16 +181,17 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
                     //set
                     currentCredentials.CredentialFields["DataExtensionFolderId"] = uxDataExtensionFolders.SelectedValue;
                     // Saving the folder rewrites the whole credential record, so the user name,
-                    // password and instance held in currentCredentials are stored again with it;
-                    // the save result is not checked.
-                    new MarketingConnectorManager().SaveConnectorCredentials(currentCredentials);
+                    // password and instance held in currentCredentials are stored again with it.
+                    if (!new MarketingConnectorManager().SaveConnectorCredentials(currentCredentials))
+                    {
+                        throw new ApplicationException(LocalizationService.Current.GetString("/episerver/exacttarget/admin/savefailed"));
+                    }
 
                     pFolderIdSavedMessage.InnerText = LocalizationService.Current.GetString("/episerver/exacttarget/admin/folderIdsavedsuccessfully"); 
 
 					pFolderIdSavedMessage.Visible = true;
 				    pFolderIdErrorMessage.Visible = false;
-					// The saved event is raised only after the store call returns without an
-					// exception.
+					// The saved event is raised only after the store call reports success.
 					RaiseConnectorSaved();
                 }
                 catch (Exception ex)

@@ -253,7 +253,7 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
                             throw new ArgumentException(string.Format("Error: {0} Field is mandatory and cannot be left blank", item.Key));
                         }
 
-                        Regex exp = new Regex("^([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,3})+)$");
+                        Regex exp = new Regex("^([\\w\\.\\-\\+]+)@([\\w\\-]+)((\\.[\\w\\-]+)*\\.\\w{2,})$");
                         if (!exp.IsMatch(item.Value.ToString().Trim()))
                         {
                             throw new ArgumentException("Error: Email Address field is not a valid email address");
@@ -302,10 +302,10 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
                 }
             });
 
-            if (result != null)
+            if (result != null && result[0].ErrorCode == 0)
             {
-                // Only the first result's NewID is returned; a non-empty result array is assumed
-                // when result is not null.
+                // Only the first result's NewID is returned, and only when that result carries no
+                // error code; a non-empty result array is assumed when result is not null.
                 newId = result[0].NewID.ToString();
             }
             return newId;
