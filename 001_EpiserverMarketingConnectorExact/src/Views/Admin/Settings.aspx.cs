@@ -162,7 +162,6 @@ namespace Episerver.Marketing.Connector.ExactTarget.Views.Admin
             pFolderIdErrorMessage.Visible = false;
             pFolderIdSavedMessage.Visible = false;
             pStatusMessage.Visible = false;
-            currentCredentials = currentCredentials ?? new MarketingConnectorManager().GetConnectorCredentials(Connector.Id.ToString(), Connector.InstanceId.ToString());
 
             // The folder save requires the same filled-in fields as the credential save even
             // though only the folder selection is stored.
