@@ -59,8 +59,8 @@ site() {
   cp -r example/Global.asax example/cms.ashx example/Admin "$site/"
   sed "s#https://localhost:[0-9]*/#https://localhost:$SOAP_PORT/#" example/web.config >"$site/web.config"
   mkdir -p "$site/EPiServer/Episerver.Marketing.Connector.ExactTarget" "$site/EPiServer/MarketingAutomationIntegration.ExactTarget"
-  cp -r 001*/src/Views "$site/EPiServer/Episerver.Marketing.Connector.ExactTarget/"
-  cp -r 003*/src/Views "$site/EPiServer/MarketingAutomationIntegration.ExactTarget/"
+  cp -r src/Episerver.Marketing.Connector.ExactTarget/Views "$site/EPiServer/Episerver.Marketing.Connector.ExactTarget/"
+  cp -r src/EPiServer.MarketingAutomationIntegration.ExactTarget/Views "$site/EPiServer/MarketingAutomationIntegration.ExactTarget/"
   find "$site/EPiServer" -name '*.cs' -delete
 }
 

@@ -16,7 +16,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Xunit;
 
-/// <summary>Part 001's connector as the host stand-in creates it, against the SOAP stand-in.</summary>
+/// <summary>The connector as the host stand-in creates it, against the SOAP stand-in.</summary>
 public class ConnectorTests
 {
     private readonly ExactTargetConnector connector;

@@ -13,7 +13,7 @@ using EPiServer.XForms;
 using EPiServer.XForms.Util;
 using Xunit;
 
-/// <summary>Part 003's provider as the host stand-in starts it, against the SOAP stand-in.</summary>
+/// <summary>The provider as the host stand-in starts it, against the SOAP stand-in.</summary>
 public class ProviderTests
 {
     private readonly ExactTargetProvider provider;

@@ -6,7 +6,7 @@ using EPiServer.MarketingAutomation.Connectors.ExactTarget;
 using ExactTarget.ExactTargetClient;
 using Xunit;
 
-/// <summary>Part 002's service against the SOAP stand-in.</summary>
+/// <summary>The SOAP service against the SOAP stand-in.</summary>
 public class SoapServiceTests
 {
     [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for the remote SOAP API that part 002's client calls. It serves one in-memory account loaded from
+// Stand-in for the remote SOAP API that the SOAP client calls. It serves one in-memory account loaded from
 // account.xml: it checks the WS-Security user name token, answers GetSystemStatus, Create (subscribers),
 // Update (data-extension rows), Retrieve (filtered by a SimpleFilterPart; a subscriber's attributes begin with its
 // "Email Address"; "DataExtensionObject[key]" gives a data extension's rows) and Describe from that store, keeps
