@@ -163,14 +163,13 @@ namespace Episerver.Marketing.Connector.ExactTarget
 		/// <returns>The email address of the entity</returns>
 		public string CreateEntity(SubmissionTarget submissionTarget, Dictionary<string, string> entityFields)
 		{
-			var entityEmail = string.Empty;
 			// This changes the caller's dictionary. Add throws ArgumentException if "ListID" is
 			// already present, for example when the same dictionary is submitted twice.
 			entityFields.Add("ListID", submissionTarget.Id.ToString());
-			entityEmail = _exactTargetService.SaveSubscriber(InstanceId, entityFields);
+			var result = _exactTargetService.SaveSubscriber(InstanceId, entityFields);
 			// As for a subscriber data source, only an "OK" result returns the submitted
 			// "Email Address"; any other result returns an empty string.
-			return string.Equals(entityEmail, "OK", StringComparison.OrdinalIgnoreCase) ? entityFields["Email Address"] : string.Empty;
+			return string.Equals(result, "OK", StringComparison.OrdinalIgnoreCase) ? entityFields["Email Address"] : string.Empty;
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
     public class ListService : IListService
     {
         private ILogger _log;
-        private IExactTargetManager _exacTarget;
+        private IExactTargetManager _exactTarget;
         private IWorkingContext _workingContext;
 
         private ILogger Log
@@ -30,7 +30,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
         {
             get
             {
-                return _exacTarget ?? (_exacTarget = new ExactTargetManager());
+                return _exactTarget ?? (_exactTarget = new ExactTargetManager());
             }
         }
         private IWorkingContext workingContext
@@ -52,7 +52,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
         internal ListService(ILogger log, IExactTargetManager exactTargetManager, IWorkingContext workingContext) : this()
         {
             _log = log;
-            _exacTarget = exactTargetManager;
+            _exactTarget = exactTargetManager;
             _workingContext = workingContext;
         }
 
