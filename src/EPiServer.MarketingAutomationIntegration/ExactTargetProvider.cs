@@ -3,6 +3,7 @@ using EPiServer.Logging;
 using EPiServer.MarketingAutomationIntegration.Caching;
 using EPiServer.MarketingAutomationIntegration.Core;
 using EPiServer.MarketingAutomationIntegration.Domain;
+using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.DataClasses;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.Interfaces;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Framework;
@@ -211,7 +212,7 @@ namespace EPiServer.MarketingAutomationIntegration
         public virtual void PushDataToConnector(Dictionary<string, string> profileAttributes, string cookieValue = null)
         {
             ExactTargetManager.SaveSubscriber(profileAttributes);
-            ProviderRepository.UpsertTrackingCookie("_etmai_trk", cookieValue);
+            ProviderRepository.UpsertTrackingCookie(ETConstants.CookieName, cookieValue);
         }
 
         public virtual void ValidateProviderSettings(IProviderSettings settings)
@@ -300,9 +301,9 @@ namespace EPiServer.MarketingAutomationIntegration
 
         public override void UpsertTrackingCookie(string cookieValue, string objectType = "")
         {
-            // The value is always stored under the "_etmai_trk" cookie name; objectType does not
+            // The value is always stored under the ETConstants.CookieName cookie; objectType does not
             // change it.
-            ProviderRepository.UpsertTrackingCookie("_etmai_trk", cookieValue);
+            ProviderRepository.UpsertTrackingCookie(ETConstants.CookieName, cookieValue);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts
     {
         public const string DatabaseName = "Subscriber";
         /// <summary>
-        /// Must stay equal to the literal read by ProviderRepository.GetTrackingCookie.
+        /// The tracking cookie that holds the visitor's e-mail address.
         /// </summary>
         public const string CookieName = "_etmai_trk";
     }

@@ -2,6 +2,7 @@ using System.Linq;
 using EPiServer.Data;
 using EPiServer.Data.Dynamic;
 using EPiServer.MarketingAutomationIntegration.Core;
+using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.DataClasses;
 using EPiServer.MarketingAutomationIntegration.ExactTarget.Contracts.Interfaces;
 using EPiServer.ServiceLocation;
@@ -15,9 +16,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
     {
         public string GetTrackingCookie()
         {
-            // The name matches ETConstants.CookieName, so a change to either must be made in both
-            // places.
-            return Utilities.GetTrackingCookie("_etmai_trk");
+            return Utilities.GetTrackingCookie(ETConstants.CookieName);
         }
 
         /// <summary>
