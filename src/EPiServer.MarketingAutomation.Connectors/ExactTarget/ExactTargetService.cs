@@ -243,37 +243,37 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
 
                 foreach (KeyValuePair<string, string> item in subscriberInstance)
                 {
-                    if (item.Key.ToString().ToLower().Equals("email address"))
+                    if (item.Key.ToLower().Equals("email address"))
                     {
                         // A null value skips this blank check and then throws
                         // NullReferenceException in the regex check below; whitespace-only values
                         // are rejected here.
-                        if (item.Value != null && string.IsNullOrEmpty(item.Value.ToString().Trim()))
+                        if (item.Value != null && string.IsNullOrEmpty(item.Value.Trim()))
                         {
                             throw new ArgumentException(string.Format("Error: {0} Field is mandatory and cannot be left blank", item.Key));
                         }
 
                         Regex exp = new Regex("^([\\w\\.\\-\\+]+)@([\\w\\-]+)((\\.[\\w\\-]+)*\\.\\w{2,})$");
-                        if (!exp.IsMatch(item.Value.ToString().Trim()))
+                        if (!exp.IsMatch(item.Value.Trim()))
                         {
                             throw new ArgumentException("Error: Email Address field is not a valid email address");
                         }
 
                         // The email address doubles as the subscriber key, so saving the same
                         // address again updates one subscriber.
-                        sub.SubscriberKey = item.Value != null ? item.Value.ToString() : string.Empty;
-                        sub.EmailAddress = item.Value != null ? item.Value.ToString() : string.Empty;
+                        sub.SubscriberKey = item.Value ?? string.Empty;
+                        sub.EmailAddress = item.Value ?? string.Empty;
 
                     }
-                    else if (item.Key.ToString().Equals("FullName") && item.Value != null)
+                    else if (item.Key.Equals("FullName") && item.Value != null)
                     {
                         attributes.Add(new Attribute
                         {
                             Name = "Full Name",
-                            Value = item.Value != null ? item.Value.ToString() : string.Empty
+                            Value = item.Value ?? string.Empty
                         });
                     }
-                    else if (item.Key.ToString().Equals("ListID"))
+                    else if (item.Key.Equals("ListID"))
                     {
                         if (item.Value != null)
                         {
@@ -281,7 +281,7 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
                             // Non-numeric or missing list IDs become 0, which the check below
                             // treats as "no list", so the subscriber is saved without list
                             // membership.
-                            subscriberList.ID = int.TryParse(item.Value.ToString(), out lid) ? lid : 0;
+                            subscriberList.ID = int.TryParse(item.Value, out lid) ? lid : 0;
                         }
                     }
                     else
@@ -289,7 +289,7 @@ namespace EPiServer.MarketingAutomation.Connectors.ExactTarget
                         attributes.Add(new Attribute
                         {
                             Name = item.Key,
-                            Value = item.Value != null ? item.Value.ToString() : string.Empty
+                            Value = item.Value ?? string.Empty
                         });
                     }
                 }

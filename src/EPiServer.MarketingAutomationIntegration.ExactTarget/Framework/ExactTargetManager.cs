@@ -111,8 +111,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"ExactTargetSettings - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"ExactTargetSettings - {ex.Message}");
                 throw;
             }
             finally
@@ -134,8 +133,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"SaveSubscriber - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"SaveSubscriber - {ex.Message}");
                 throw;
             }
             finally
@@ -188,8 +186,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"GetDataExtensions - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetDataExtensions - {ex.Message}");
             }
             finally
             {
@@ -232,8 +229,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"GetLists - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetLists - {ex.Message}");
             }
             finally
             {
@@ -256,8 +252,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"GetDataExtensionFolders - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetDataExtensionFolders - {ex.Message}");
             }
             finally
             {
@@ -288,8 +283,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                var errMsg = $@"RetrieveAllObjectInstances - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"RetrieveAllObjectInstances - {ex.Message}");
                 throw;
             }
             finally
@@ -324,8 +318,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                var errMsg = $@"GetSubscriber - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetSubscriber - {ex.Message}");
                 throw;
             }
             finally
@@ -374,8 +367,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"GetDatabaseLists - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetDatabaseLists - {ex.Message}");
                 throw;
             }
             finally
@@ -415,8 +407,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                string errMsg = $@"GetContactLists - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetContactLists - {ex.Message}");
                 throw;
             }
             finally
@@ -455,8 +446,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                var errMsg = ex.Message;
-                Log.Error(errMsg);
+                Log.Error(ex.Message);
                 throw;
             }
             finally
@@ -494,8 +484,7 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Framework
             }
             catch (Exception ex)
             {
-                var errMsg = $@"GetSubscriberDefinition - {ex.Message}";
-                Log.Error(errMsg);
+                Log.Error($"GetSubscriberDefinition - {ex.Message}");
                 throw;
             }
             finally

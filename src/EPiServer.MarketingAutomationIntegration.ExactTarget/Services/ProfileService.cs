@@ -90,14 +90,12 @@ namespace EPiServer.MarketingAutomationIntegration.ExactTarget.Services
                         long.TryParse(attribute.Value, out profileId);
                 }
 
-                var profile = new Profile
+                return new Profile
                 {
                     Id = profileId,
                     Email = emailAddress,
                     Columns = columns
                 };
-
-                return profile;
             }
 
             return null;
